@@ -5,6 +5,7 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.Dynamic;
+using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
@@ -28,6 +29,12 @@ namespace BriveNor
             DateParseHandling = DateParseHandling.None,
             Converters = { new ExpandoObjectConverter() }
         };
+
+        /// <summary>
+        /// Writes calls without the members left null, so that a null is never sent.
+        /// </summary>
+        private static readonly JsonSerializer ignoreNulls = JsonSerializer.Create(
+            new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
 
         private readonly string url;
         private readonly string sessionId;
@@ -79,25 +86,90 @@ namespace BriveNor
 
         #region Reads
 
-        public Task<object> GetCard(string CardCode) => throw new NotImplementedException();
+        /// <summary>
+        /// The card with this code, or null when there is none.
+        /// </summary>
+        public async Task<object> GetCard(string CardCode)
+        {
+            return (await List("scf_carikart", new[] { Filter("carikartkodu", "=", CardCode) })).FirstOrDefault();
+        }
 
-        public Task<List<object>> GetCards(int offset, int limit) => throw new NotImplementedException();
+        /// <summary>
+        /// One page of cards; a limit of 0 answers every card from the offset on.
+        /// </summary>
+        public async Task<List<object>> GetCards(int offset, int limit)
+        {
+            return await List("scf_carikart", null, offset, limit);
+        }
 
-        public Task<List<object>> GetCardsFiltered(string filter, int offset) => throw new NotImplementedException();
+        /// <summary>
+        /// One page of 100 of the cards whose title contains the text.
+        /// </summary>
+        public async Task<List<object>> GetCardsFiltered(string filter, int offset)
+        {
+            return await List("scf_carikart", new[] { Filter("unvan", null, filter) }, offset, PageSize);
+        }
 
-        public Task<List<object>> GetCardsLimited(int offset) => throw new NotImplementedException();
+        /// <summary>
+        /// One page of 100 cards with their key, code and title only.
+        /// </summary>
+        public async Task<List<object>> GetCardsLimited(int offset)
+        {
+            return await List("scf_carikart", null, offset, PageSize, new[] { "_key", "carikartkodu", "unvan" });
+        }
 
-        public Task<object> GetCardMovements(string CardCode, bool onlyOpen, bool newestFirst) => throw new NotImplementedException();
+        /// <summary>
+        /// The card's movements; onlyOpen leaves out the closed ones (kapanmadurumu "K"), and
+        /// newestFirst sorts them by date, newest first.
+        /// </summary>
+        public async Task<object> GetCardMovements(string CardCode, bool onlyOpen, bool newestFirst)
+        {
+            var filters = new List<object> { Filter("carikodu", "=", CardCode) };
+            if (onlyOpen)
+                filters.Add(Filter("kapanmadurumu", "!", "K"));
+            var sorts = newestFirst ? new[] { new { field = "tarih", sorttype = "DESC" } } : null;
+            return await List("scf_carikart_hareket", filters.ToArray(), sorts: sorts);
+        }
 
-        public Task<object> GetCardStatus(string CardCode) => throw new NotImplementedException();
+        /// <summary>
+        /// The card's balance summary, worked out by the service from its movements.
+        /// </summary>
+        public async Task<object> GetCardStatus(string CardCode)
+        {
+            return (await Call("scf_carikart_durum_getir", new { @params = new { carikartkodu = CardCode } })).result;
+        }
 
-        public Task<object> GetStock(string StockCode) => throw new NotImplementedException();
+        /// <summary>
+        /// The stock card with this code, or null when there is none.
+        /// </summary>
+        public async Task<object> GetStock(string StockCode)
+        {
+            return (await List("scf_stokkart", new[] { Filter("stokkartkodu", "=", StockCode) })).FirstOrDefault();
+        }
 
-        public Task<List<object>> GetStocks(int offset) => throw new NotImplementedException();
+        /// <summary>
+        /// One page of 100 stock cards.
+        /// </summary>
+        public async Task<List<object>> GetStocks(int offset)
+        {
+            return await List("scf_stokkart", null, offset, PageSize);
+        }
 
-        public Task<List<DiaVD>> GetVergiDaireleri() => throw new NotImplementedException();
+        public async Task<List<DiaVD>> GetVergiDaireleri()
+        {
+            return (await List("sis_vergidairesi", null))
+                .Select(row => (dynamic)row)
+                .Select(row => new DiaVD { id = Convert.ToInt64(row._key), city = row.sehir, value = row.vergidairesiadi })
+                .ToList();
+        }
 
-        public Task<object> GetBank(string BankCode) => throw new NotImplementedException();
+        /// <summary>
+        /// The bank account with this code, or null when there is none.
+        /// </summary>
+        public async Task<object> GetBank(string BankCode)
+        {
+            return (await List("bcs_bankahesabi", new[] { Filter("hesapkodu", "=", BankCode) })).FirstOrDefault();
+        }
 
         #endregion
 
@@ -123,13 +195,42 @@ namespace BriveNor
 
         #endregion
 
+        private const int PageSize = 100;
+
+        /// <summary>
+        /// One filter of a listing; a null operator is a "contains" match on text.
+        /// </summary>
+        private static object Filter(string field, string op, object value)
+        {
+            return new { field, @operator = op, value };
+        }
+
+        /// <summary>
+        /// Rows of the table's listing service that meet every filter, sorted, from the offset
+        /// on; a limit of 0 answers every row, and columns, when given, are the members each row
+        /// holds.
+        /// </summary>
+        private async Task<List<object>> List(string table, object[] filters, int offset = 0, int limit = 0,
+            string[] columns = null, object[] sorts = null)
+        {
+            var listing = new
+            {
+                filters = filters ?? new object[0],
+                sorts = sorts ?? new object[0],
+                @params = columns == null ? null : new { selectedcolumns = columns },
+                limit,
+                offset
+            };
+            return (List<object>)(await Call(table + "_listele", listing)).result;
+        }
+
         /// <summary>
         /// Posts one call of a service with the session, company and period added to its
         /// parameters, and answers the whole answer; throws with msg on any code but 200.
         /// </summary>
         private async Task<dynamic> Call(string service, object parameters)
         {
-            var body = JObject.FromObject(parameters);
+            var body = JObject.FromObject(parameters, ignoreNulls);
             body["session_id"] = sessionId;
             body["firma_kodu"] = seciliFirmaKodu;
             body["donem_kodu"] = seciliDonemKodu;

@@ -110,8 +110,122 @@ public sealed class ErpService : IDisposable
         {
             "sis_kontor_sorgula" => new JsonObject { ["result"] = credits },
             "sis_yetkili_firma_donem_sube_depo" => new JsonObject { ["result"] = data["companies"]!.DeepClone() },
+            "scf_carikart_durum_getir" => new JsonObject { ["result"] = Status(Text(call["params"]?["carikartkodu"]), firma) },
+            _ when service.EndsWith("_listele") => new JsonObject { ["result"] = List(service[..^"_listele".Length], call, firma) },
             _ => throw new Refused("400", "Unknown service: " + service)
         };
+    }
+
+    /// <summary>
+    /// Copies of the table's rows that the company sees: those of that company and those of none.
+    /// </summary>
+    private List<JsonObject> Rows(string table, string firma) =>
+        (data["tables"]![table]?.AsArray() ?? new JsonArray())
+        .Select(row => row!.DeepClone().AsObject())
+        .Where(row => row["_level1"] is null || Text(row["_level1"]) == firma)
+        .ToList();
+
+    /// <summary>
+    /// A listing: the rows that meet every filter, sorted, from offset on, limit of them
+    /// (0 = all), each with only the selected columns when the call names them.
+    /// </summary>
+    private JsonArray List(string table, JsonObject call, string firma)
+    {
+        var rows = Rows(table, firma);
+        foreach (var row in rows)
+            AddCardCode(table, row, firma);
+
+        foreach (var filter in call["filters"]?.AsArray() ?? new JsonArray())
+            rows = rows.Where(row => Meets(Text(row[Text(filter!["field"])!]), Text(filter["operator"]), Text(filter["value"]) ?? "")).ToList();
+
+        var sorts = call["sorts"]?.AsArray() ?? new JsonArray();
+        var order = Comparer<JsonObject>.Create((a, b) =>
+        {
+            foreach (var sort in sorts)
+            {
+                string field = Text(sort!["field"])!;
+                int compared = Compare(Text(a[field]), Text(b[field]));
+                if (compared != 0)
+                    return Text(sort["sorttype"]) == "DESC" ? -compared : compared;
+            }
+            return 0;
+        });
+        var page = rows.OrderBy(row => row, order).Skip(call["offset"]?.GetValue<int>() ?? 0);
+        int limit = call["limit"]?.GetValue<int>() ?? 0;
+        if (limit > 0)
+            page = page.Take(limit);
+
+        var columns = call["params"]?["selectedcolumns"]?.AsArray().Select(column => Text(column)!).ToList();
+        return new JsonArray(page.Select(row => columns == null ? row
+            : new JsonObject(columns.Select(column => KeyValuePair.Create(column, row[column]?.DeepClone())))).ToArray<JsonNode?>());
+    }
+
+    /// <summary>
+    /// Despatch notes answer __carikartkodu and card slips carikodu: the code of the card that
+    /// the note (or the slip's first line) links.
+    /// </summary>
+    private void AddCardCode(string table, JsonObject row, string firma)
+    {
+        var (field, link) = table switch
+        {
+            "scf_irsaliye" => ("__carikartkodu", row["_key_scf_carikart"]),
+            "scf_carifis" => ("carikodu", row["m_kalemler"]?.AsArray().FirstOrDefault()?["_key_scf_carikart"]),
+            _ => ("", null)
+        };
+        if (link != null)
+            row[field] = Rows("scf_carikart", firma).FirstOrDefault(card => Text(card["_key"]) == Text(link))?["carikartkodu"]?.DeepClone();
+    }
+
+    private static bool Meets(string? value, string? op, string wanted) => op switch
+    {
+        null or "" => (value ?? "").Contains(wanted, StringComparison.OrdinalIgnoreCase),
+        "=" => Compare(value, wanted) == 0,
+        "!" => Compare(value, wanted) != 0,
+        "<" => Compare(value, wanted) < 0,
+        ">" => Compare(value, wanted) > 0,
+        "<=" => Compare(value, wanted) <= 0,
+        ">=" => Compare(value, wanted) >= 0,
+        "IN" => wanted.Split(',').Any(one => Compare(value, one.Trim()) == 0),
+        "NOT IN" => !wanted.Split(',').Any(one => Compare(value, one.Trim()) == 0),
+        _ => throw new Refused("400", "Unknown operator: " + op)
+    };
+
+    /// <summary>
+    /// Numbers compare as numbers, anything else (dates as yyyy-MM-dd among them) as text.
+    /// </summary>
+    private static int Compare(string? a, string? b) =>
+        decimal.TryParse(a, NumberStyles.Float, CultureInfo.InvariantCulture, out var x)
+        && decimal.TryParse(b, NumberStyles.Float, CultureInfo.InvariantCulture, out var y)
+            ? x.CompareTo(y)
+            : string.CompareOrdinal(a ?? "", b ?? "");
+
+    private static readonly Dictionary<string, string> StatusPairs = new()
+    {
+        ["AF"] = "acilis", ["FAT"] = "fat", ["IRS"] = "irs", ["KSA"] = "kasa", ["KK"] = "kk", ["SIP"] = "sip", ["TKS"] = "taksit"
+    };
+
+    /// <summary>
+    /// A card's balance summary, worked out from its movements: borc and alacak summed by kind,
+    /// and the balance with its side.
+    /// </summary>
+    private JsonObject Status(string? code, string firma)
+    {
+        var movements = Rows("scf_carikart_hareket", firma).Where(row => Text(row["carikodu"]) == code).ToList();
+        decimal Sum(IEnumerable<JsonObject> rows, string field) =>
+            rows.Sum(row => decimal.Parse(Text(row[field]) ?? "0", CultureInfo.InvariantCulture));
+        static string Amount(decimal amount) => amount.ToString("0.00", CultureInfo.InvariantCulture);
+
+        var status = new JsonObject();
+        foreach (var (turu, pair) in StatusPairs)
+        {
+            var ofKind = movements.Where(row => Text(row["turu"]) == turu).ToList();
+            status[pair + "_b"] = Amount(Sum(ofKind, "borc"));
+            status[pair + "_a"] = Amount(Sum(ofKind, "alacak"));
+        }
+        decimal borc = Sum(movements, "borc"), alacak = Sum(movements, "alacak");
+        status["bakiye"] = Amount(Math.Abs(borc - alacak));
+        status["ba"] = borc >= alacak ? "B" : "A";
+        return status;
     }
 
     /// <summary>
