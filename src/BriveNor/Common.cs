@@ -5,6 +5,7 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.Dynamic;
+using System.Globalization;
 using System.Linq;
 using System.Net.Http;
 using System.Text;
@@ -175,23 +176,79 @@ namespace BriveNor
 
         #region Documents
 
-        public Task<object> AddDespatch(DiaDespatcho despatch) => throw new NotImplementedException();
+        public async Task<object> AddDespatch(DiaDespatcho despatch)
+        {
+            return await Add("scf_irsaliye", Document(despatch, new
+            {
+                belgeno2 = despatch.DespID,
+                fisno = despatch.FisNo,
+                turu = despatch.DespType,
+                plaka = despatch.Plaka,
+                _key_scf_odeme_plani = Key("kodu", despatch.PayPlan)
+            }));
+        }
 
-        public Task<object> AddInvoice(DiaInvoice invoice) => throw new NotImplementedException();
+        public async Task<object> AddInvoice(DiaInvoice invoice)
+        {
+            return await Add("scf_fatura", Document(invoice, new
+            {
+                belgeno2 = invoice.FatID,
+                turu = invoice.InvType,
+                _key_scf_odeme_plani = Key("kodu", invoice.PayPlanCode)
+            }));
+        }
 
-        public Task<object> AddKKSlip(KKSlip slip) => throw new NotImplementedException();
+        public async Task<object> AddKKSlip(KKSlip slip)
+        {
+            return await Add("scf_carifis", Slip(slip, slip.lines, "KK"));
+        }
 
-        public Task<object> AddBnkSlip(BnkSlip slip) => throw new NotImplementedException();
+        public async Task<object> AddBnkSlip(BnkSlip slip)
+        {
+            return await Add("bcs_bankafisi", Slip(slip, slip.lines, slip.SlipType.ToString()));
+        }
 
-        public Task<bool> CheckDespatch(string NO) => throw new NotImplementedException();
+        /// <summary>
+        /// Whether a despatch note with this number (belgeno2) is stored.
+        /// </summary>
+        public async Task<bool> CheckDespatch(string NO)
+        {
+            return (await List("scf_irsaliye", new[] { Filter("belgeno2", "=", NO) })).Count > 0;
+        }
 
-        public Task<object> GetDespatchs(DateTime dt1, DateTime dt2) => throw new NotImplementedException();
+        /// <summary>
+        /// The despatch notes dated from dt1 to dt2, both days included.
+        /// </summary>
+        public async Task<object> GetDespatchs(DateTime dt1, DateTime dt2)
+        {
+            return await List("scf_irsaliye", InRange(dt1, dt2, ""));
+        }
 
-        public Task<List<DespatchIdentity>> GetDespatchsIds(DateTime dt1, DateTime dt2, string branch) => throw new NotImplementedException();
+        /// <summary>
+        /// Number and card code of each despatch note dated from dt1 to dt2, of the branch when
+        /// one is given.
+        /// </summary>
+        public async Task<List<DespatchIdentity>> GetDespatchsIds(DateTime dt1, DateTime dt2, string branch)
+        {
+            return await Ids<DespatchIdentity>("scf_irsaliye", InRange(dt1, dt2, branch), "belgeno2", "__carikartkodu");
+        }
 
-        public Task<bool> CheckKKSlip(string NO) => throw new NotImplementedException();
+        /// <summary>
+        /// Whether a card slip (turu KK) with this number (belgeno) is stored.
+        /// </summary>
+        public async Task<bool> CheckKKSlip(string NO)
+        {
+            return (await List("scf_carifis", new[] { Filter("turu", "=", "KK"), Filter("belgeno", "=", NO) })).Count > 0;
+        }
 
-        public Task<List<KKSlipIdentity>> GetKKSlipIds(DateTime dt1, DateTime dt2, string branch) => throw new NotImplementedException();
+        /// <summary>
+        /// Number and card code of each card slip dated from dt1 to dt2, of the branch when one
+        /// is given.
+        /// </summary>
+        public async Task<List<KKSlipIdentity>> GetKKSlipIds(DateTime dt1, DateTime dt2, string branch)
+        {
+            return await Ids<KKSlipIdentity>("scf_carifis", InRange(dt1, dt2, branch, Filter("turu", "=", "KK")), "belgeno", "carikodu");
+        }
 
         #endregion
 
@@ -222,6 +279,110 @@ namespace BriveNor
                 offset
             };
             return (List<object>)(await Call(table + "_listele", listing)).result;
+        }
+
+        /// <summary>
+        /// A link by code: the service puts in the key of the one record whose field equals the
+        /// value. Null when there is no value, so that nothing is sent.
+        /// </summary>
+        private static Dictionary<string, string> Key(string field, string value)
+        {
+            return value == null ? null : new Dictionary<string, string> { [field] = value };
+        }
+
+        /// <summary>
+        /// The kart of a despatch note or invoice: the shared header and lines, and the document's
+        /// own fields.
+        /// </summary>
+        private static JObject Document<T>(DiaDIBase<T> document, object own) where T : DiaDILineBase
+        {
+            var kart = JObject.FromObject(new
+            {
+                _key_scf_carikart = Key("carikartkodu", document.CariCardCode),
+                _key_sis_doviz = Key("adi", document.ExType),
+                dovizkuru = document.ExRate,
+                aciklama1 = document.Ex1,
+                tarih = document.Date,
+                saat = document.Time,
+                sevkadresi1 = document.Addres,
+                _key_sis_sube = document.BranchCode,
+                _key_sis_depo = document.WareCode,
+                ettn = document.ETTN,
+                m_kalemler = document.Lines?.Select(line => new
+                {
+                    kalemturu = line.MLZM ? "MLZM" : "HZMT",
+                    _key_kalemturu = Key(line.MLZM ? "stokkartkodu" : "hizmetkartkodu", line.LineCode),
+                    birim = line.Unit,
+                    miktar = line.Quantity,
+                    birimfiyati = line.Price,
+                    kdv = line.KDV,
+                    kdvtutari = line.KDVPrice
+                })
+            }, ignoreNulls);
+            kart.Merge(JObject.FromObject(own, ignoreNulls));
+            return kart;
+        }
+
+        /// <summary>
+        /// The kart of a card or bank slip; a bank slip's lines carry their type by name.
+        /// </summary>
+        private static JObject Slip(SlipBase slip, IEnumerable<SlipLine> lines, string turu)
+        {
+            return JObject.FromObject(new
+            {
+                turu,
+                tarih = slip.date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
+                saat = slip.time.ToString(@"hh\:mm\:ss", CultureInfo.InvariantCulture),
+                belgeno = slip.PosNo,
+                aciklama1 = slip.Ex,
+                _key_sis_sube = slip.BranchCode,
+                m_kalemler = lines?.Select(line => new
+                {
+                    turu = (line as BSlipLine)?.SlipLineType.ToString(),
+                    _key_scf_carikart = Key("carikartkodu", line.CariCardCode),
+                    aciklama = line.Ex,
+                    _key_sis_doviz = Key("adi", line.ExType),
+                    dovizkuru = line.ExRate,
+                    borc = line.Borc,
+                    alacak = line.Alacak,
+                    borc_cari = line.Borc_Cari,
+                    alacak_cari = line.AlacakCari,
+                    _key_bcs_bankahesabi = line.bankAccount,
+                    _key_scf_odeme_plani = Key("kodu", line.PayPlan)
+                })
+            }, ignoreNulls);
+        }
+
+        /// <summary>
+        /// Stores a kart with the table's adding service and answers the new record's key.
+        /// </summary>
+        private async Task<object> Add(string table, JObject kart)
+        {
+            return (await Call(table + "_ekle", new { kart })).key;
+        }
+
+        /// <summary>
+        /// Filters for records dated from dt1 to dt2, both days included, and of the branch when
+        /// one is given.
+        /// </summary>
+        private static object[] InRange(DateTime dt1, DateTime dt2, string branch, params object[] filters)
+        {
+            var all = new List<object>(filters)
+            {
+                Filter("tarih", ">=", dt1.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)),
+                Filter("tarih", "<=", dt2.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture))
+            };
+            if (!string.IsNullOrEmpty(branch))
+                all.Add(Filter("_key_sis_sube", "=", branch));
+            return all.ToArray();
+        }
+
+        /// <summary>
+        /// The selected columns of a listing's rows, as typed identities.
+        /// </summary>
+        private async Task<List<T>> Ids<T>(string table, object[] filters, params string[] columns)
+        {
+            return JsonConvert.DeserializeObject<List<T>>(JsonConvert.SerializeObject(await List(table, filters, columns: columns)));
         }
 
         /// <summary>

@@ -111,6 +111,7 @@ public sealed class ErpService : IDisposable
             "sis_kontor_sorgula" => new JsonObject { ["result"] = credits },
             "sis_yetkili_firma_donem_sube_depo" => new JsonObject { ["result"] = data["companies"]!.DeepClone() },
             "scf_carikart_durum_getir" => new JsonObject { ["result"] = Status(Text(call["params"]?["carikartkodu"]), firma) },
+            _ when service.EndsWith("_ekle") => new JsonObject { ["key"] = Add(service[..^"_ekle".Length], call) },
             _ when service.EndsWith("_listele") => new JsonObject { ["result"] = List(service[..^"_listele".Length], call, firma) },
             _ => throw new Refused("400", "Unknown service: " + service)
         };
@@ -174,6 +175,49 @@ public sealed class ErpService : IDisposable
         };
         if (link != null)
             row[field] = Rows("scf_carikart", firma).FirstOrDefault(card => Text(card["_key"]) == Text(link))?["carikartkodu"]?.DeepClone();
+    }
+
+    /// <summary>
+    /// Stores the call's kart, its links by code turned into keys, as a new record of the
+    /// call's company and period, and answers its new key.
+    /// </summary>
+    private long Add(string table, JsonObject call)
+    {
+        string firma = Text(call["firma_kodu"])!;
+        var kart = call["kart"]!.DeepClone().AsObject();
+        Link(kart, firma);
+        foreach (var line in kart["m_kalemler"]?.AsArray() ?? new JsonArray())
+            Link(line!.AsObject(), firma);
+
+        long key = 1 + data["tables"]!.AsObject().SelectMany(rows => rows.Value!.AsArray()).Max(row => row!["_key"]!.GetValue<long>());
+        kart["_key"] = key;
+        kart["_level1"] = call["firma_kodu"]!.DeepClone();
+        kart["_level2"] = call["donem_kodu"]!.DeepClone();
+        (data["tables"]![table] ??= new JsonArray()).AsArray().Add(kart);
+        return key;
+    }
+
+    /// <summary>
+    /// Turns each _key_&lt;table&gt; member that holds field values into the _key of the one
+    /// record of that table, in the company, whose fields equal them; a line's _key_kalemturu
+    /// links a stock card (MLZM) or a service card (HZMT).
+    /// </summary>
+    private void Link(JsonObject record, string firma)
+    {
+        foreach (var (name, value) in record.ToList())
+        {
+            if (!name.StartsWith("_key_") || value is not JsonObject wanted)
+                continue;
+            string table = name != "_key_kalemturu" ? name["_key_".Length..]
+                : Text(record["kalemturu"]) == "MLZM" ? "scf_stokkart" : "scf_hizmetkart";
+            var found = Rows(table, firma)
+                .Where(row => wanted.All(field => Text(row[field.Key]) == Text(field.Value))).ToList();
+            if (found.Count != 1)
+                throw new Refused("400", found.Count == 0
+                    ? $"No {table} record matches {wanted.ToJsonString()}"
+                    : "Kritere uygun birden fazla kayıt var!");
+            record[name] = found[0]["_key"]!.DeepClone();
+        }
     }
 
     private static bool Meets(string? value, string? op, string wanted) => op switch
