@@ -111,7 +111,7 @@ public sealed class ErpService : IDisposable
             "sis_kontor_sorgula" => new JsonObject { ["result"] = credits },
             "sis_yetkili_firma_donem_sube_depo" => new JsonObject { ["result"] = data["companies"]!.DeepClone() },
             "scf_carikart_durum_getir" => new JsonObject { ["result"] = Status(Text(call["params"]?["carikartkodu"]), firma) },
-            _ when service.EndsWith("_ekle") => new JsonObject { ["key"] = Add(service[..^"_ekle".Length], call) },
+            _ when service.EndsWith("_ekle") => new JsonObject { ["key"] = Add(service[..^"_ekle".Length], call, firma) },
             _ when service.EndsWith("_listele") => new JsonObject { ["result"] = List(service[..^"_listele".Length], call, firma) },
             _ => throw new Refused("400", "Unknown service: " + service)
         };
@@ -181,9 +181,8 @@ public sealed class ErpService : IDisposable
     /// Stores the call's kart, its links by code turned into keys, as a new record of the
     /// call's company and period, and answers its new key.
     /// </summary>
-    private long Add(string table, JsonObject call)
+    private long Add(string table, JsonObject call, string firma)
     {
-        string firma = Text(call["firma_kodu"])!;
         var kart = call["kart"]!.DeepClone().AsObject();
         Link(kart, firma);
         foreach (var line in kart["m_kalemler"]?.AsArray() ?? new JsonArray())
