@@ -102,14 +102,14 @@ namespace BriveNor
                         // "". A branch matches only when its key text equals BranchID exactly.
                         if ("" + branch._key != BranchID) continue;
 
-                        // Unlike subeler, depolar is not checked with HasAttr before it is
-                        // enumerated.
-                        foreach (var depot in branch.depolar)
-                        {
-                            // Dictionary.Add throws ArgumentException if two depots share the same
-                            // key text.
-                            warehouses.Add(depot._key+"" , depot.depoadi+"");
-                        }
+                        // A branch without depolar contributes no warehouses.
+                        if (common.HasAttr(branch, "depolar"))
+                            foreach (var depot in branch.depolar)
+                            {
+                                // Dictionary.Add throws ArgumentException if two depots share the same
+                                // key text.
+                                warehouses.Add(depot._key+"" , depot.depoadi+"");
+                            }
 
                     }
                 }

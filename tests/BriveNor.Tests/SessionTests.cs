@@ -68,12 +68,14 @@ public class SessionTests : StandIn
     }
 
     [Fact]
-    public void GetCompWareHouses_ListsOneBranchsDepots_AndNoneForAnotherKey()
+    public void GetCompWareHouses_ListsOneBranchsDepots_AndNoneForAnotherKeyOrABranchWithoutDepots()
     {
+        Data["companies"]![0]!["subeler"]![1]!.AsObject().Remove("depolar");
         var connector = Connect();
 
         Assert.Equal(new Dictionary<string, string> { ["1001"] = "ANA DEPO", ["1002"] = "SEVK DEPO" },
             connector.GetCompWareHouses("101"));
         Assert.Empty(connector.GetCompWareHouses("201"));
+        Assert.Empty(connector.GetCompWareHouses("102"));
     }
 }
