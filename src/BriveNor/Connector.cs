@@ -28,7 +28,7 @@ namespace BriveNor
         public async Task<double> GetBalance()
         { 
 
-            return await common.CheckBalance(); ;
+            return await common.CheckBalance();
         }
 
         public List<string> GetCompNames()
@@ -216,7 +216,6 @@ namespace BriveNor
         //GetCards
         public async Task<List<object>> GetCards()
         {
-            List<object> endList = new List<object>();
             // Only the first 20 cards are returned, and no further pages are requested.
             List<object> listo = (await common.GetCards(0, 20));
 
@@ -225,7 +224,6 @@ namespace BriveNor
 
         public async Task<List<object>> GetCardsFiltered(string filter)
         {
-            List<object> endList = new List<object>();
             // Only the page starting at offset 0 is requested for the filter.
             List<object> listo = (await common.GetCardsFiltered(filter, 0));
 
