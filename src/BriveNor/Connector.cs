@@ -135,8 +135,8 @@ namespace BriveNor
 
         public async Task<Entity.SelvaRaStatus> GetCardStatus(string CardCode)
         {
-            var movs = JsonConvert.SerializeObject(await common.GetCardStatus(CardCode));
-            return JsonConvert.DeserializeObject<Entity.SelvaRaStatus>(movs);
+            var status = JsonConvert.SerializeObject(await common.GetCardStatus(CardCode));
+            return JsonConvert.DeserializeObject<Entity.SelvaRaStatus>(status);
         }
 
         public async Task<object> GetStock(string StockCode)
@@ -156,15 +156,15 @@ namespace BriveNor
         public async Task<List<object>> GetStocks()
         {
             List<object> endList = new List<object>();
-            List<object> listo = await common.GetStocks(0);
+            List<object> page = await common.GetStocks(0);
 
             // Pages are fetched with the running total as the offset. With pages of 100, 100 and
             // then 0 items, the offsets are 0, 100 and 200. The loop stops on an empty or null
             // page.
-            while (listo?.Count > 0)
+            while (page?.Count > 0)
             {
-                endList.AddRange(listo);
-                listo = await common.GetStocks(endList.Count);
+                endList.AddRange(page);
+                page = await common.GetStocks(endList.Count);
             }
 
             return endList;
@@ -209,39 +209,39 @@ namespace BriveNor
 
             // Only one call is made, starting at offset 0 with a limit of 10000. Cards past that
             // limit are not returned.
-            List<object> listo = (await common.GetCards(0, 10000));
-            return JsonConvert.DeserializeObject<List<SelvaRa>>(JsonConvert.SerializeObject(listo));
+            List<object> cards = await common.GetCards(0, 10000);
+            return JsonConvert.DeserializeObject<List<SelvaRa>>(JsonConvert.SerializeObject(cards));
         }
 
         //GetCards
         public async Task<List<object>> GetCards()
         {
             // Only the first 20 cards are returned, and no further pages are requested.
-            List<object> listo = (await common.GetCards(0, 20));
+            List<object> cards = await common.GetCards(0, 20);
 
-            return listo;
+            return cards;
         }
 
         public async Task<List<object>> GetCardsFiltered(string filter)
         {
             // Only the page starting at offset 0 is requested for the filter.
-            List<object> listo = (await common.GetCardsFiltered(filter, 0));
+            List<object> cards = await common.GetCardsFiltered(filter, 0);
 
-            return listo;
+            return cards;
         }
 
 
         public async Task<List<object>> GetCardsLimited()
         {
             List<object> endList = new List<object>();
-            List<object> listo = (await common.GetCardsLimited(0)) ;
+            List<object> page = await common.GetCardsLimited(0);
 
-            while (listo?.Count > 0)
+            while (page?.Count > 0)
             {
-                endList.AddRange(listo);
+                endList.AddRange(page);
                 // The offset is the number of cards gathered so far, the same paging rule as
                 // GetStocks. A null or empty page ends the loop.
-                listo = (await common.GetCardsLimited(endList.Count)) ;
+                page = await common.GetCardsLimited(endList.Count);
             }
 
             return endList;
