@@ -4,7 +4,7 @@ using BriveNor.Entity;
 namespace BriveNor.Tests;
 
 /// <summary>
-/// Jobs 19-27: despatch notes, invoices, card slips and bank slips.
+/// Adding and finding despatch notes, invoices, card slips and bank slips.
 /// </summary>
 public class DocumentTests : StandIn
 {

@@ -4,7 +4,7 @@ using BriveNor.Entity;
 namespace BriveNor.Tests;
 
 /// <summary>
-/// Jobs 8-18: cards, movements, card status, stocks, tax offices and bank accounts.
+/// Reading cards, movements, card status, stocks, tax offices and bank accounts.
 /// </summary>
 public class ReadTests : StandIn
 {

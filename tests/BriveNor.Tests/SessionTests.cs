@@ -1,7 +1,7 @@
 namespace BriveNor.Tests;
 
 /// <summary>
-/// Jobs 1-7: logging in, credits, and the company tree cached at login.
+/// Logging in, credits, and the company tree cached at login.
 /// </summary>
 public class SessionTests : StandIn
 {
