@@ -118,11 +118,11 @@ public sealed class ErpService : IDisposable
     }
 
     /// <summary>
-    /// Copies of the table's rows that the company sees: those of that company and those of none.
+    /// The table's rows that the company sees: those of that company and those of none.
     /// </summary>
     private List<JsonObject> Rows(string table, string firma) =>
         (data["tables"]![table]?.AsArray() ?? new JsonArray())
-        .Select(row => row!.DeepClone().AsObject())
+        .Select(row => row!.AsObject())
         .Where(row => row["_level1"] is null || Text(row["_level1"]) == firma)
         .ToList();
 
@@ -132,7 +132,8 @@ public sealed class ErpService : IDisposable
     /// </summary>
     private JsonArray List(string table, JsonObject call, string firma)
     {
-        var rows = Rows(table, firma);
+        // Copies, since the card code is added to them.
+        var rows = Rows(table, firma).Select(row => row.DeepClone().AsObject()).ToList();
         foreach (var row in rows)
             AddCardCode(table, row, firma);
 
